@@ -49,6 +49,9 @@ namespace Sydera.MoCoPlugin2
             FIRST_UNDEFINED_TYPE
         }
 
+        // The object names of the rows below and of the Node lookups; only their names are read, through nameof.
+        private static readonly object Node, Actor, Occupancy, Scene, SnBlndCtrl;
+
         /// <summary>
         /// Lookup table indexed by (int)VAR_NAME, so its order must match VAR_NAME entry for entry.
         /// Inserting, removing or reordering a row here shifts every later name onto the wrong

@@ -1,0 +1,10 @@
+namespace Sydera.MoCoPlugin2
+{
+    // SKELETON
+    public class MoCoActorDcDce : MoCoInterface
+    {
+        public void InitForm()
+        {
+        }
+    }
+}

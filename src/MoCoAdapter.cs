@@ -1,0 +1,7 @@
+namespace Sydera.MoCoPlugin2
+{
+    // SKELETON
+    public class MoCoAdapter : MoCoInterface
+    {
+    }
+}
