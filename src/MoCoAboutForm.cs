@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using Echelon.LNS.Interop;
+
+namespace Sydera.MoCoPlugin2
+{
+    // SKELETON
+    public class MoCoAboutForm : Form
+    {
+    }
+}

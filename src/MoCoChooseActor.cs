@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using Echelon.LNS.Interop;
+
+namespace Sydera.MoCoPlugin2
+{
+    // SKELETON
+    public class MoCoChooseActor : Form
+    {
+        public string ActorVal;
+    }
+}
