@@ -294,12 +294,14 @@ namespace Sydera.MoCoPlugin2
             {
                 LcaClass objAttrs = (LcaClass)DecodeObjectName(EnumClassIds.Unknown, "");
                 ILcaDeviceTemplates templates = (ILcaDeviceTemplates)((ILcaTemplateLibrary)objAttrs.System.TemplateLibrary).DeviceTemplates; 
+                Thread thread = new Thread(new ThreadStart(DisplayWait));
+                thread.Start();
+                // The same pause as on the register path gives the dialog thread time to assign _dlg.
+                System.Threading.Thread.Sleep(200);
                 // Templates are looked up by program ID rather than by name. An ID with no
                 // matching template throws, and that error is swallowed.
                 for (int i = 0; i < _xifIds.Length; i++)
                 {
-                    // No DisplayWait thread is started on this path, so _dlg is whatever the last
-                    // register left, or null if there has been none.
                     Refre(i, i + 1, "Unregistering device template", _xifIds.Length, 0);
                     try
                     {
@@ -313,6 +315,8 @@ namespace Sydera.MoCoPlugin2
                     }
 
                 }
+                // Hide display wait
+                WaitClose();
                 return null;
             }
             else
