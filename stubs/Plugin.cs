@@ -1,6 +1,6 @@
 // Stand-in for the host's plug-in framework (Echelon.LNS.Plugin): the network tool that registers
-// and starts plug-ins can't be had here, so PluginServerBase plays its part from the command line
-// (see stubs/README.md); only the members the plug-in calls are here.
+// and starts plug-ins can't be had here; these are the plain types the plug-in names, and
+// PluginServerBase in Host.cs plays the host from the command line (see stubs/README.md).
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
