@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -12,16 +11,6 @@ namespace Sydera.MoCoPlugin2.Tests
     /// <summary>The plug-in form's own jobs: the view a block name picks, the saved units, the languages.</summary>
     public class PluginFormTests
     {
-        private static ToolStripMenuItem Item(Form form, string name)
-        {
-            return Items(form.MainMenuStrip.Items).Single(i => i.Name == name);
-        }
-
-        private static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
-        {
-            return items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Items(i.DropDownItems)));
-        }
-
         [Fact]
         public void DevToFuncMapsEachBlockNameAndNoneForAnUnknownOne()
         {
@@ -49,13 +38,13 @@ namespace Sydera.MoCoPlugin2.Tests
             LcaNetwork.Open();
             try
             {
-                Item(new MoCoPluginForm(), "fahrenheitToolStripMenuItem").PerformClick();
+                TestHost.MenuItem(new MoCoPluginForm(), "fahrenheitToolStripMenuItem").PerformClick();
                 MoCoProg.Default.Reload();
                 var form = new MoCoPluginForm();
                 var fahrenheitChecked = false;
                 using (var answerer = TestHost.Answer(dialog =>
                 {
-                    fahrenheitChecked = Item(form, "fahrenheitToolStripMenuItem").Checked;
+                    fahrenheitChecked = TestHost.MenuItem(form, "fahrenheitToolStripMenuItem").Checked;
                     TestHost.Click(dialog, "OK");
                 }))
                 {
@@ -82,9 +71,9 @@ namespace Sydera.MoCoPlugin2.Tests
             try
             {
                 var form = new MoCoPluginForm();
-                Assert.Equal("Einstellungen", Item(form, "settingsToolStripMenuItem").Text);
-                Assert.Equal("Zoll", Item(form, "inchToolStripMenuItem").Text);
-                Assert.Equal("Fahrenheit", Item(form, "fahrenheitToolStripMenuItem").Text);
+                Assert.Equal("Einstellungen", TestHost.MenuItem(form, "settingsToolStripMenuItem").Text);
+                Assert.Equal("Zoll", TestHost.MenuItem(form, "inchToolStripMenuItem").Text);
+                Assert.Equal("Fahrenheit", TestHost.MenuItem(form, "fahrenheitToolStripMenuItem").Text);
             }
             finally
             {

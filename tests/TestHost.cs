@@ -54,6 +54,17 @@ namespace Sydera.MoCoPlugin2.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>The form's menu item of that name, at any depth (Mono's Items.Find looks at the top level only).</summary>
+        public static ToolStripMenuItem MenuItem(Form form, string name)
+        {
+            return MenuItems(form.MainMenuStrip.Items).Single(i => i.Name == name);
+        }
+
+        private static System.Collections.Generic.IEnumerable<ToolStripMenuItem> MenuItems(ToolStripItemCollection items)
+        {
+            return items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(MenuItems(i.DropDownItems)));
+        }
+
         public static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
