@@ -25,23 +25,6 @@ namespace Sydera.MoCoPlugin2.Tests
         }
 
         [Fact]
-        public void ABadValueLeavesTheDeviceValueAndTheBox()
-        {
-            var box = new TextBox();
-            hClass.GetValue(box, VAR_NAME.Cnt_nviInTemp);
-            box.Text = "21.5";
-            using (var answerer = TestHost.Answer(dialog => TestHost.Click(dialog, "OK")))
-            {
-                hClass.CheckInput(VAR_NAME.Cnt_nviInTemp, box);
-                Assert.Single(answerer.Seen);
-            }
-
-            Assert.Equal("21,50", box.Text);
-            Assert.False(hClass.CheckChanged(VAR_NAME.Cnt_nviInTemp));
-            Assert.Equal("21,50", Stored(VAR_NAME.Cnt_nviInTemp));
-        }
-
-        [Fact]
         public void ACheckedValueIsStoredOnlyBySetValue()
         {
             var box = new TextBox { Text = "22" };

@@ -95,6 +95,7 @@ namespace Sydera.MoCoPlugin2.Tests
                 Assert.Contains("abc", answerer.Seen[0]);
                 Assert.Equal("0,0", delay.Text);
                 Assert.Equal(SystemColors.Window, delay.BackColor);
+                Assert.Equal("0,0", hClass.GetValue(VAR_NAME.Cnt_nviFrost_SCPTclOnDelay));
             }
         }
 
