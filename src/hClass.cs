@@ -1070,7 +1070,7 @@ namespace Sydera.MoCoPlugin2
                     }
                     break;
                 case (short)RESOURCE_CATEGORY.CP_TYPE_RESOURCE:
-                    loadGenRes.GetNVTByName(fileNum, form.FormatName, ref sizeRef, ref pptRefType);
+                    loadGenRes.GetCPTByName(fileNum, form.FormatName, ref sizeRef, ref pptRefType, ref foundPpt, ref dummy1, ref dummy2, ref dummy3);
                     break;
                 case (short)RESOURCE_CATEGORY.USER_TYPE_RESOURCE:
                     loadGenRes.GetCPTByName(fileNum,
@@ -1176,7 +1176,7 @@ namespace Sydera.MoCoPlugin2
                                     }
                                     break;
                                 case (int)eNVTType.NVT_TYPE_ENUM:
-                                    retVal[nIter] = GetEnumStrings(appDev, form.ProgramId, pptRefType);
+                                    retVal[nIter] = GetEnumStrings(appDev, form.ProgramId, childPpt);
                                     break;
                             }
                         }
