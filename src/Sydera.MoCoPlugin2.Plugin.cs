@@ -47,13 +47,14 @@ namespace Sydera.MoCoPlugin2
         /// is walked separately from _devNames.
         /// </summary>
         private readonly string[] _xifIds = { "8000523D0B060410" ,"8000523D0B060411", "8000523D0B060412", "8000523D0B060413", "8000523D0B060414",
-            "8000523D0B06040B" , "8000523D0B060416" , "8000523D0B060417" , "8000523D0B060418" , "8000523D0B060419" , "8000523D0B06041A" ,
+            "8000523D0B060415" , "8000523D0B060416" , "8000523D0B060417" , "8000523D0B060418" , "8000523D0B060419" , "8000523D0B06041A" ,
                 "8000523D0B06041B" , "8000523D0B06041C" , "8000523D0B06041D" , "8000523D0B06041E" , "8000523D0B06041F" ,"8000523D0B060420" ,
                 "8000523D0B060421" , "8000523D0B060422" , "8000523D0B060423" , "8000523D0B060424" , "8000523D0B060425" , "8000523D0B060426" ,
                 "8000523D0B060427" , "8000523D0B060428" , "8000523D0B060429" , "8000523D0B06042A" , "8000523D0B06042B" , "8000523D0B06042C" ,
                 "8000523D0B06042D" 
         };
         private DisplayForm _dlg;
+        private readonly AutoResetEvent _dlgShown = new AutoResetEvent(false);
         #endregion
 
         #region Public Members
@@ -90,6 +91,7 @@ namespace Sydera.MoCoPlugin2
         #region Overridden Implementation Members
         public void DisplayWait() {
                _dlg = new DisplayForm();
+               _dlg.Shown += (sender, e) => _dlgShown.Set();
                _dlg.ShowDialog();
         }
 
@@ -135,7 +137,7 @@ namespace Sydera.MoCoPlugin2
 
                 objAttrs = (LcaClass)DecodeObjectName(EnumClassIds.Unknown, "");
                 ILcaDeviceTemplates templates = (ILcaDeviceTemplates)((ILcaTemplateLibrary)objAttrs.System.TemplateLibrary).DeviceTemplates;
-                MoCoSelectXif _select = new MoCoSelectXif();
+                using MoCoSelectXif _select = new MoCoSelectXif();
                 _select.TopLevel = true;
                 _select.TopMost = true;
                 _select.ShowDialog();
@@ -189,10 +191,9 @@ namespace Sydera.MoCoPlugin2
                     }
                     Thread thread = new Thread(new ThreadStart(DisplayWait));
                     thread.Start();
-                    // The progress dialog is created on its own thread, so this pause gives that
-                    // thread time to assign _dlg before Refre uses it; if the dialog is not ready
-                    // yet, Refre fails on a null reference.
-                    System.Threading.Thread.Sleep(200);
+                    // The progress dialog is created on its own thread, so Refre waits until that
+                    // thread has shown _dlg.
+                    _dlgShown.WaitOne();
                     // end is exclusive. The loop imports counter templates, and pos runs from 1 to
                     // counter so the bar is full on the last item.
                     for (int i = start; i < end; i++)
@@ -231,7 +232,7 @@ namespace Sydera.MoCoPlugin2
             // Defines Device Template Component App with MoCo plugin object
             else if ((command.Scope == ComponentAppScope.LonMarkObject) && (command.CommandId == CommandIdDescribe))
             {
-                // Any failure ends the whole pass silently, which can leave earlier templates
+                // Any failure ends the whole pass and is shown, which can leave earlier templates
                 // already changed.
                 try
                 {
@@ -252,10 +253,9 @@ namespace Sydera.MoCoPlugin2
                                 for (int k = 0; k < lonMarkObjects.Count; k++)
                                 {
                                     ILcaComponentApps componentApps = (ILcaComponentApps)((ILcaLonMarkObject)lonMarkObjects.get__Item(k + 1)).ComponentApps;
-                                    // Only the first existing component app is removed, so the
-                                    // newly added entry becomes item 1 when no other apps were
-                                    // present.
-                                    if (componentApps.Count > 0)
+                                    // Every existing component app is removed, so the newly added
+                                    // entry becomes item 1.
+                                    while (componentApps.Count > 0)
                                     {
                                         componentApps.Remove(1);
                                     }
@@ -273,8 +273,9 @@ namespace Sydera.MoCoPlugin2
                     }
                     return null;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                     return null;
                 }
             }
@@ -296,8 +297,8 @@ namespace Sydera.MoCoPlugin2
                 ILcaDeviceTemplates templates = (ILcaDeviceTemplates)((ILcaTemplateLibrary)objAttrs.System.TemplateLibrary).DeviceTemplates; 
                 Thread thread = new Thread(new ThreadStart(DisplayWait));
                 thread.Start();
-                // The same pause as on the register path gives the dialog thread time to assign _dlg.
-                System.Threading.Thread.Sleep(200);
+                // The same wait as on the register path, until the dialog thread has shown _dlg.
+                _dlgShown.WaitOne();
                 // Templates are looked up by program ID rather than by name. An ID with no
                 // matching template throws, and that error is swallowed.
                 for (int i = 0; i < _xifIds.Length; i++)

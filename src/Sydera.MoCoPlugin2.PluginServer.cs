@@ -24,7 +24,7 @@ namespace Sydera.MoCoPlugin2
         private static void OnApplicationExit(object sender, EventArgs e)
         {
             ClosingMessage closingMessage = new ClosingMessage();
-            closingMessage.Show();
+            closingMessage.ShowDialog();
         }
     }
 }

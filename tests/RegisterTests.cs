@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
 using Xunit;
@@ -13,6 +15,17 @@ namespace Sydera.MoCoPlugin2.Tests
         {
             var templates = (ILcaDeviceTemplates)((ILcaTemplateLibrary)LcaNetwork.Open().TemplateLibrary).DeviceTemplates;
             return Enumerable.Range(1, templates.Count).Select(i => (ILcaDeviceTemplate)templates.get__Item(i)).ToArray();
+        }
+
+        /// <summary>
+        /// Starts the program as the host does. The closing message that Main sets for the end of the
+        /// process is taken off again, as the test process goes on to run the host's message loop.
+        /// </summary>
+        private static void Main(string command)
+        {
+            MoCoPluginServer.Main(new[] { command });
+            var onExit = typeof(MoCoPluginServer).GetMethod("OnApplicationExit", BindingFlags.NonPublic | BindingFlags.Static);
+            Application.ApplicationExit -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), onExit);
         }
 
         [Fact]
@@ -34,7 +47,7 @@ namespace Sydera.MoCoPlugin2.Tests
                 }
             }))
             {
-                MoCoPluginServer.Main(new[] { "/register" });
+                Main("/register");
                 Assert.Contains(answerer.Seen, s => s.Contains("Sy12DC_6.xif"));
             }
 
@@ -62,14 +75,14 @@ namespace Sydera.MoCoPlugin2.Tests
         {
             var network = TestHost.NewNetwork();
             var templates = (ILcaDeviceTemplates)((ILcaTemplateLibrary)LcaNetwork.Open().TemplateLibrary).DeviceTemplates;
-            foreach (var name in new[] { "Sy04AC_5", "Sy20DC_6" })
+            foreach (var name in new[] { "Sy04AC_5", "Sy04DCE5", "Sy20DC_6" })
             {
                 ((ILcaDeviceTemplate)templates.Add(name, (short)EnumXifType.MixedBinary))
                     .Import(Path.Combine(Path.GetDirectoryName(network), "import", "SYDERA", name + ".xif"));
             }
             templates.Add("Lamp", (short)EnumXifType.MixedBinary);
 
-            MoCoPluginServer.Main(new[] { "/unregister" });
+            Main("/unregister");
 
             Assert.Equal(new[] { "Lamp" }, Templates().Select(t => t.Name));
         }

@@ -152,15 +152,21 @@ namespace Sydera.MoCoPlugin2.Tests
         [Fact]
         public void TheDeviceViewShowsTypeVersionAndDceMode()
         {
-            TestHost.NewNetwork();
-            Host("Describe", "MoCo_1", form =>
+            // The sixth program ID of the range (Sy04DCE5); a refusal would be answered and seen.
+            var network = TestHost.NewNetwork();
+            File.WriteAllText(network, File.ReadAllText(network).Replace("programId=\"8000523D0B060410\"", "programId=\"8000523D0B060415\""));
+            using (var answerer = TestHost.Answer(dialog => TestHost.Click(dialog, "OK")))
             {
-                var view = View(form);
-                Assert.IsType<MoCoDevice>(view);
-                Assert.Equal("MOCO_DC", TestHost.Find<Label>(view, "labDevice").Text);
-                Assert.Equal("3", TestHost.Find<Label>(view, "labVersion").Text);
-                Assert.Equal("True", TestHost.Find<Label>(view, "labDce").Text);
-            });
+                Host("Describe", "MoCo_1", form =>
+                {
+                    var view = View(form);
+                    Assert.IsType<MoCoDevice>(view);
+                    Assert.Equal("MOCO_DC", TestHost.Find<Label>(view, "labDevice").Text);
+                    Assert.Equal("3", TestHost.Find<Label>(view, "labVersion").Text);
+                    Assert.Equal("True", TestHost.Find<Label>(view, "labDce").Text);
+                });
+                Assert.Empty(answerer.Seen);
+            }
         }
 
         [Fact]
