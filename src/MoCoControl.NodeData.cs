@@ -187,7 +187,7 @@ namespace Sydera.MoCoPlugin2
             // The flag is cleared after every send, so each later send writes the null text again
             // unless something sets the flag anew.
             IncWait(); _flagSettingUsed = false;
-            if (_flagStatusgUsed)
+            if (_flagStatusUsed)
             {
                 hClass.SetValue(txbStatusOut, VAR_NAME.Cnt_nvoStatus);
             } else
@@ -198,7 +198,7 @@ namespace Sydera.MoCoPlugin2
                 hClass.SetValue(txbStatusOut, VAR_NAME.Cnt_nvoStatus);
             }
             // Cleared after each send, like _flagSettingUsed.
-            IncWait(); _flagStatusgUsed = false;
+            IncWait(); _flagStatusUsed = false;
 
         // Close the progress display before Apply is enabled again, so the page cannot start a
         // second send while the first one is still shown as running.

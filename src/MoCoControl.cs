@@ -17,7 +17,7 @@ namespace Sydera.MoCoPlugin2
         /// Cleared together with _flagSettingUsed in MoCoControl_Load; the two flags are always
         /// reset as a pair.
         /// </summary>
-        private bool _flagStatusgUsed;                       // notwendig, um zu akzeptieren, dass Status temporär abhängig vom Setting ist
+        private bool _flagStatusUsed;                       // notwendig, um zu akzeptieren, dass Status temporär abhängig vom Setting ist
         private System.ComponentModel.IContainer components;
         private MyTabControl myTabControl1;
         private System.Windows.Forms.TabPage tabPage1;
@@ -346,7 +346,7 @@ namespace Sydera.MoCoPlugin2
             _flagSettingUsed = false;                       // notwendig, um zu akzeptieren, dass Setting temporär abhängig vom Status ist 
             // Both flags are cleared only after UpdateDrawOrientation has run, so the orientation
             // drawing sees whatever values the flags held before this load.
-            _flagStatusgUsed = false;                       // notwendig, um zu akzeptieren, dass Status temporär abhängig vom Setting ist
+            _flagStatusUsed = false;                       // notwendig, um zu akzeptieren, dass Status temporär abhängig vom Setting ist
 
             // The sun-tracking picture and its caption are shown only when fixed position is not
             // selected. If neither radio button is checked at load time, the else branch runs and

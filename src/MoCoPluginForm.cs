@@ -17,7 +17,7 @@ namespace Sydera.MoCoPlugin2
         /// Holds the view that receives unit changes. It stays null until a function block view has
         /// been built.
         /// </summary>
-        private MoCoInterface _tempContr;
+        private MoCoInterface _currentView;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip mnuMoCoMainForm;
@@ -331,26 +331,26 @@ namespace Sydera.MoCoPlugin2
                 switch (ifb)
                 {
                     case FunctionBlock.Node:
-                        this._tempContr =
+                        this._currentView =
                             new MoCoNode { LonObject = lmo, LcaClass =
                             (LcaClass)this.Plugin.DecodeObjectName(EnumClassIds.None, ""), PForm = this };
                         // The panel is cleared before each new view, so it holds at most one
                         // settings view at a time.
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoNode)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoNode)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Occupancy:
-                        this._tempContr = new MoCoOccupancy { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoOccupancy { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoOccupancy)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoOccupancy)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Scene:
-                        this._tempContr = new MoCoScene { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoScene { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoScene)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoScene)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Actor:
                         // Actor views are chosen by the device type reported by the actuator, not
@@ -395,27 +395,27 @@ namespace Sydera.MoCoPlugin2
 
                         break;
                     case FunctionBlock.Control:
-                        this._tempContr = new MoCoControl { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoControl { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoControl)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoControl)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Keys:
-                        this._tempContr = new MoCoKeys { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoKeys { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoKeys)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoKeys)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Adapter:
-                        this._tempContr = new MoCoAdapter { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoAdapter { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.Virtual:
-                        this._tempContr = new MoCoVirtFuncBlock { LonObject = lmo, PForm = this };
+                        this._currentView = new MoCoVirtFuncBlock { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        ((MoCoVirtFuncBlock)this._tempContr).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._tempContr);
+                        ((MoCoVirtFuncBlock)this._currentView).InitForm();
+                        this.pnlMainForm.Controls.Add((Control)this._currentView);
                         break;
                     case FunctionBlock.None:
                         break;
@@ -472,10 +472,10 @@ namespace Sydera.MoCoPlugin2
         private void msToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // SetCheckSpeed already sets WUnit and saves the setting. UpdateUnits runs only if a
-            // view has been stored in _tempContr.
+            // view has been stored in _currentView.
             this.SetCheckSpeed(WindUnit.Ms);
             this.WUnit = WindUnit.Ms;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the wind speed kmh button.</summary>
@@ -485,7 +485,7 @@ namespace Sydera.MoCoPlugin2
         {
             this.SetCheckSpeed(WindUnit.KmH);
             this.WUnit = WindUnit.KmH;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the wind speed mph button.</summary>
@@ -495,7 +495,7 @@ namespace Sydera.MoCoPlugin2
         {
             this.SetCheckSpeed(WindUnit.Mph);
             this.WUnit = WindUnit.Mph;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the temperature celcius button.</summary>
@@ -507,7 +507,7 @@ namespace Sydera.MoCoPlugin2
             // stored, redraws its values in the new unit.
             this.SetCheckTemp(TempUnit.Cel);
             this.Unit = TempUnit.Cel;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the temperature fahrenheit button.</summary>
@@ -517,7 +517,7 @@ namespace Sydera.MoCoPlugin2
         {
             this.SetCheckTemp(TempUnit.Far);
             this.Unit = TempUnit.Far;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the length mm button.</summary>
@@ -529,7 +529,7 @@ namespace Sydera.MoCoPlugin2
             // stored, refreshes its values.
             this.SetCheckLength(LengthUnit.Mm);
             this.LUnit = LengthUnit.Mm;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Handles the Click event of the length inch button.</summary>
@@ -539,7 +539,7 @@ namespace Sydera.MoCoPlugin2
         {
             this.SetCheckLength(LengthUnit.Inch);
             this.LUnit = LengthUnit.Inch;
-            this._tempContr?.UpdateUnits();
+            this._currentView?.UpdateUnits();
         }
         
         /// <summary>Sets the language to use (English is the default).</summary>

@@ -60,7 +60,7 @@ namespace Sydera.MoCoPlugin2
         #region Public Members
         public MoCoPluginObject() {
             // The order here fixes the index ranges used in PreRegisterPluginCommand and the
-            // labels shown by Refre.
+            // labels shown by RefreshProgress.
             _devNames = new string[] { "Sy04AC_5", "Sy08AC_5", "Sy12AC_5", "Sy16AC_5", "Sy20AC_5","Sy04DCE5", "Sy08DCE5", 
 "Sy12DCE5", "Sy16DCE5", "Sy20DCE5","Sy04DC_5", "Sy08DC_5", "Sy12DC_5", "Sy16DC_5", "Sy20DC_5", "Sy04AC_6", "Sy08AC_6", 
 "Sy12AC_6", "Sy16AC_6", "Sy20AC_6","Sy04DCE6", "Sy08DCE6", "Sy12DCE6", "Sy16DCE6", "Sy20DCE6","Sy04DC_6", "Sy08DC_6", "Sy12DC_6", "Sy16DC_6","Sy20DC_6" };
@@ -85,7 +85,7 @@ namespace Sydera.MoCoPlugin2
 
         public override PluginCommand[] PluginCommands { get { return _PluginCommands; } }
         #endregion
-        public delegate void DelRefrens(int y,int pos,string text,int maximum, int startName);
+        public delegate void DelRefreshProgress(int val,int pos,string text,int maximum, int startName);
         public delegate void DelWaitClose();
 
         #region Overridden Implementation Members
@@ -99,9 +99,9 @@ namespace Sydera.MoCoPlugin2
         /// Marshals progress updates onto the dialog's thread, because the register loop and the
         /// unregister loop run on the caller's thread. _dlg must already be assigned.
         /// </summary>
-        public void Refre(int val, int pos, string text, int maximum, int startName) {
+        public void RefreshProgress(int val, int pos, string text, int maximum, int startName) {
             if (_dlg.InvokeRequired) {
-                _dlg.Invoke(new DelRefrens(Refre), new object[] { val, pos, text, maximum, startName });
+                _dlg.Invoke(new DelRefreshProgress(RefreshProgress), new object[] { val, pos, text, maximum, startName });
                 return;
             }
             _dlg.Text = text;
@@ -191,8 +191,8 @@ namespace Sydera.MoCoPlugin2
                     }
                     Thread thread = new Thread(new ThreadStart(DisplayWait));
                     thread.Start();
-                    // The progress dialog is created on its own thread, so Refre waits until that
-                    // thread has shown _dlg.
+                    // The progress dialog is created on its own thread, so RefreshProgress waits until
+                    // that thread has shown _dlg.
                     _dlgShown.WaitOne();
                     // end is exclusive. The loop imports counter templates, and pos runs from 1 to
                     // counter so the bar is full on the last item.
@@ -200,7 +200,7 @@ namespace Sydera.MoCoPlugin2
                     {
                         // Each template is handled on its own. An import error is shown in a
                         // message box and the loop goes on to the next file.
-                        Refre(i - start, i - start+1, "Registering device template", counter, start);
+                        RefreshProgress(i - start, i - start+1, "Registering device template", counter, start);
                         try
                         {
                             try
@@ -303,7 +303,7 @@ namespace Sydera.MoCoPlugin2
                 // matching template throws, and that error is swallowed.
                 for (int i = 0; i < _xifIds.Length; i++)
                 {
-                    Refre(i, i + 1, "Unregistering device template", _xifIds.Length, 0);
+                    RefreshProgress(i, i + 1, "Unregistering device template", _xifIds.Length, 0);
                     try
                     {
                         // get the device template implementing this program ID
