@@ -636,7 +636,7 @@ namespace Sydera.MoCoPlugin2
             ButEnable(false);
             SendNodeData();
             ButEnable(true);
-            ((MoCoPluginForm)(((Panel)Parent).Parent)).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
 
         /// <summary>
@@ -644,7 +644,7 @@ namespace Sydera.MoCoPlugin2
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            ((MoCoPluginForm)(((Panel)Parent).Parent)).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
         #endregion
 

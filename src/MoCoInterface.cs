@@ -277,12 +277,12 @@ namespace Sydera.MoCoPlugin2
             ButEnable(false);
             SendRows();
             ButEnable(true);
-            ((MoCoPluginForm)(((Panel)Parent).Parent)).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            ((MoCoPluginForm)(((Panel)Parent).Parent)).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
     }
 }

@@ -134,7 +134,7 @@ namespace Sydera.MoCoPlugin2
                 // is handed to the device view.
                 deviceContr.LcaClass = (LcaClass)Plugin.DecodeObjectName(EnumClassIds.None, "");
                 this.pnlMainForm.Controls.Clear();
-                this.pnlMainForm.Controls.Add((Control)deviceContr);
+                this.pnlMainForm.Controls.Add(deviceContr);
             }
             else
             {
@@ -313,7 +313,7 @@ namespace Sydera.MoCoPlugin2
             this.SetCheckLength(MoCoProg.Default.lengthUnit);
             this.SetCheckLanguage(MoCoProg.Default.languageUnit);
             // The programmatic name of the function block decides which settings view is shown.
-            FunctionBlock ifb = (FunctionBlock)this.DevToFunc(lmo.ProgrammaticName);
+            FunctionBlock ifb = this.DevToFunc(lmo.ProgrammaticName);
             if (FunctionBlock.None == ifb)
             {
                 // The form is hidden first so that only the message box is visible before the form
@@ -338,19 +338,19 @@ namespace Sydera.MoCoPlugin2
                         // settings view at a time.
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoNode)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Occupancy:
                         this._currentView = new MoCoOccupancy { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoOccupancy)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Scene:
                         this._currentView = new MoCoScene { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoScene)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Actor:
                         // Actor views are chosen by the device type reported by the actuator, not
@@ -398,24 +398,24 @@ namespace Sydera.MoCoPlugin2
                         this._currentView = new MoCoControl { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoControl)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Keys:
                         this._currentView = new MoCoKeys { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoKeys)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Adapter:
                         this._currentView = new MoCoAdapter { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.Virtual:
                         this._currentView = new MoCoVirtFuncBlock { LonObject = lmo, PForm = this };
                         this.pnlMainForm.Controls.Clear();
                         ((MoCoVirtFuncBlock)this._currentView).InitForm();
-                        this.pnlMainForm.Controls.Add((Control)this._currentView);
+                        this.pnlMainForm.Controls.Add(this._currentView);
                         break;
                     case FunctionBlock.None:
                         break;
