@@ -956,14 +956,13 @@ namespace Sydera.MoCoPlugin2
         /// </summary>
         public static string[] GetEnumStrings(ILcaAppDevice lcaAppDev, string progID, int ppTree)
         {
-            int size4, curIdx, curWords, totWords;
+            int scope, curIdx, curWords, totWords;
             var loadEnums = new LdrfTypeTreeClass();
-            loadEnums.GetEnumDetails(ppTree, out size4, out curIdx, out curWords, out totWords);
+            loadEnums.GetEnumDetails(ppTree, out scope, out curIdx, out curWords, out totWords);
 
             var pathFs = GetCatalogPath(lcaAppDev);
-            var fileNum = OpenFileInfo(pathFs, progID, size4);
+            var fileNum = OpenFileInfo(pathFs, progID, scope);
 
-            _ = new LdrfCatalogClass();
             var loadGen = new LdrfGeneralClass();
             
             // Selecting the enum set makes the member-count and member calls below refer to this
@@ -996,8 +995,7 @@ namespace Sydera.MoCoPlugin2
         private static string GetCatalogPath(ILcaAppDevice lcaAppDev)
         {
             var lcaSys = ((ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent);
-            var pathFs = lcaSys.LdrfCatalogPath;
-            return pathFs;
+            return lcaSys.LdrfCatalogPath;
         }
 
         /// <summary>
@@ -1042,25 +1040,25 @@ namespace Sydera.MoCoPlugin2
             var appDev = ((ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)lcaObj.Parent).Parent).Parent);
             var loadGen = new LdrfGeneralClass();
 
-            var form = (ILcaFormatSpec)datPoint.FormatSpec;
+            var formatSpec = (ILcaFormatSpec)datPoint.FormatSpec;
             
             var pathFs = GetCatalogPath(appDev);
-            var fileNum = OpenFileInfo(pathFs, form.ProgramId, form.Scope);
+            var fileNum = OpenFileInfo(pathFs, formatSpec.ProgramId, formatSpec.Scope);
             int sizeRef = 0;
             int pptRefType = 0;
             int foundPpt = 0;
             string dummy1 = null, dummy2 = null, dummy3 = null;
 
             var loadGenRes = new LdrfTypesClass();
-            switch (form.FormatType)
+            switch (formatSpec.FormatType)
             {
                 case (short)RESOURCE_CATEGORY.NVT_RESOURCE:
                     // A nonzero return means the name was not found as an NVT, so the lookup falls
                     // back to the CPT table.
-                    if (loadGenRes.GetNVTByName(fileNum, form.FormatName, ref sizeRef, ref pptRefType) != 0)
+                    if (loadGenRes.GetNVTByName(fileNum, formatSpec.FormatName, ref sizeRef, ref pptRefType) != 0)
                     {
                         loadGenRes.GetCPTByName(fileNum,
-                            form.FormatName,
+                            formatSpec.FormatName,
                             ref sizeRef,
                             ref pptRefType,
                             ref foundPpt,
@@ -1070,11 +1068,11 @@ namespace Sydera.MoCoPlugin2
                     }
                     break;
                 case (short)RESOURCE_CATEGORY.CP_TYPE_RESOURCE:
-                    loadGenRes.GetCPTByName(fileNum, form.FormatName, ref sizeRef, ref pptRefType, ref foundPpt, ref dummy1, ref dummy2, ref dummy3);
+                    loadGenRes.GetCPTByName(fileNum, formatSpec.FormatName, ref sizeRef, ref pptRefType, ref foundPpt, ref dummy1, ref dummy2, ref dummy3);
                     break;
                 case (short)RESOURCE_CATEGORY.USER_TYPE_RESOURCE:
                     loadGenRes.GetCPTByName(fileNum,
-                        form.FormatName,
+                        formatSpec.FormatName,
                         ref sizeRef,
                         ref pptRefType,
                         ref foundPpt,
@@ -1101,7 +1099,7 @@ namespace Sydera.MoCoPlugin2
                 switch (curTypeI)
                 {
                     case eNVTType.NVT_TYPE_ENUM:
-                        retVal[nCurIdx] = GetEnumStrings(appDev, form.ProgramId, pptRefType);
+                        retVal[nCurIdx] = GetEnumStrings(appDev, formatSpec.ProgramId, pptRefType);
                         break;
                     case eNVTType.NVT_TYPE_ARRAY:
                         loadTypes.GetArrayDetails(pptRefType, 0, ref arrayDim);
@@ -1116,7 +1114,7 @@ namespace Sydera.MoCoPlugin2
                             loadTypes.ReadTypeTreeNode(pptRefType, out curType, out _, out _, out _, out _, out _, out _, out _, out _, out _);
                             if ((int)eNVTType.NVT_TYPE_ENUM == curType)
                             {
-                                retVal[nUnionChildIdx] = GetEnumStrings(appDev, form.ProgramId, pptRefType);
+                                retVal[nUnionChildIdx] = GetEnumStrings(appDev, formatSpec.ProgramId, pptRefType);
                             }
                         }
                         // Struct members have all been consumed, so the outer node loop ends here.
@@ -1141,7 +1139,7 @@ namespace Sydera.MoCoPlugin2
                     // before leaving the case.
                     case eNVTType.NVT_TYPE_REFERENCE:
                         loadTypes.GetReferenceDetails(pptRefType, ref foundScope, ref refIndex);
-                        var childFileNum = OpenFileInfo(pathFs, form.ProgramId, foundScope);
+                        var childFileNum = OpenFileInfo(pathFs, formatSpec.ProgramId, foundScope);
                         loadGenRes.GetNVT(childFileNum, refIndex, out var childPpt);
                         loadTypes.ScanTypeTree(childPpt, out countIdx, out _);
                         retVal = new string[countIdx][];
@@ -1169,14 +1167,14 @@ namespace Sydera.MoCoPlugin2
                                                 out _);
                                             if ((int)eNVTType.NVT_TYPE_ENUM == curType)
                                             {
-                                                retVal[nUnionChildIdx] = GetEnumStrings(appDev, form.ProgramId, childPpt);
+                                                retVal[nUnionChildIdx] = GetEnumStrings(appDev, formatSpec.ProgramId, childPpt);
                                             }
                                         }
                                         nIter = countIdx;
                                     }
                                     break;
                                 case (int)eNVTType.NVT_TYPE_ENUM:
-                                    retVal[nIter] = GetEnumStrings(appDev, form.ProgramId, childPpt);
+                                    retVal[nIter] = GetEnumStrings(appDev, formatSpec.ProgramId, childPpt);
                                     break;
                             }
                         }
@@ -1202,8 +1200,6 @@ namespace Sydera.MoCoPlugin2
         {
             var appDev = ((ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)lonObj.Parent).Parent).Parent);
             var lcaSys = ((ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)appDev.Parent).Parent).Parent).Parent);
-            _ = new LdrfCatalogClass();
-            _ = new LdrfGeneralClass();
             var pathFs = lcaSys.LdrfCatalogPath;
 
             var fileNum = OpenFileInfo(pathFs, appDev.ProgramId, source);
@@ -1238,7 +1234,6 @@ namespace Sydera.MoCoPlugin2
         /// </summary>
         public static string[] GetEnums(ILcaDataPoint datp)
         {
-            var res = (ILcaFormatSpec)datp.FormatSpec;
             datp.AutoWrite = false;
             datp.AutoRead = false;
             var strRes = new List<string>();
